@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+namespace FENVAVEL.DragAndDrop.DTO.Events
+{
+    /// <summary>
+    /// Create through Event.Factory so that _type matches the converter key.
+    /// </summary>
+    [DataContract]
+    public class GetBookingServicesEvent : Event
+    {
+        public GetBookingServicesEvent()
+        {
+        }
+    }
+}

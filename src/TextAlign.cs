@@ -1,0 +1,14 @@
+namespace FENVAVEL.DragAndDrop.DTO
+{
+    /// <summary>
+    /// Member names are lowercase, so their text form can be used without conversion.
+    /// </summary>
+    public enum TextAlign
+    {
+        left,
+        center,
+        right,
+        justify,
+        inherit
+    }
+}
