@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 
-namespace FENVAVEL.DragAndDrop.DTO
+namespace FENVAVEL.DragAndDrop.DTO.Tapable
 {
     /// <summary>
     /// Element with a tap zone separate from its drawn bounds. The zone is given by position and
