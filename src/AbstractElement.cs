@@ -201,6 +201,8 @@ namespace FENVAVEL.DragAndDrop.DTO
                     return new SlideShowElement();
                 case "passportImageElement":
                     return new PassportImageElement();
+                case "backgroundElement":
+                    return new BackgroundElement();
                 // Unknown or missing tags fail the whole read rather than being skipped.
                 default:
                     throw new ApplicationException(string.Format("The given element type {0} is not supported!", elementType));
@@ -215,6 +217,10 @@ namespace FENVAVEL.DragAndDrop.DTO
         public override object ReadJson(JsonReader reader, Type objectType,
             object existingValue, JsonSerializer serializer)
         {
+            // A null member stays null.
+            if (reader.TokenType == JsonToken.Null)
+                return null;
+
             // Load JObject from stream
             var jObject = JObject.Load(reader);
 

@@ -29,8 +29,6 @@ namespace FENVAVEL.DragAndDrop.DTO
             backgroundRepeat = "";
             backgroundImageSize = "";
             backgroundImagePosition = "";
-            // Tag "backgroundElement" has no case in AbstractElementConverter, so this element
-            // cannot be read back through that converter.
             _type = "backgroundElement";
         }
     }

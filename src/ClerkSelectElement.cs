@@ -30,6 +30,11 @@ namespace FENVAVEL.DragAndDrop.DTO
         [DataMember]
         public int clerkCount { get; set; }
 
+        public ClerkSelectElement() : base()
+        {
+            _type = "clerkSelectElement";
+        }
+
         /// <summary>
         /// JSON round trip through SerializeHelper, as for ButtonElement.
         /// </summary>

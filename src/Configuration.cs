@@ -116,6 +116,8 @@ namespace FENVAVEL.DragAndDrop.DTO
             cssFiles = new List<string>();
             availableClerks = new List<NameIdPair>();
             availableServices = new List<NameIdPair>();
+            availableQuestions = new List<NameIdPair>();
+            availableAnswers = new List<NameIdPair>();
             availablePages = new List<NameIdPair>();
             availableFlashes = new List<Flash>();
             availableIframes = new List<Flash>();

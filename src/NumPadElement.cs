@@ -13,5 +13,10 @@ namespace FENVAVEL.DragAndDrop.DTO
 
         [DataMember]
         public int buttonPadding { get; set; }
+
+        public NumPadElement()
+        {
+            _type = "numPadElement";
+        }
     }
 }

@@ -13,6 +13,7 @@ namespace FENVAVEL.DragAndDrop.DTO
 
         public PopupElement() : base()
         {
+            _type = "popupElement";
             isProtected = true;
             visible = true;
             // The default timeout of 2 matches the fallback in Events.Popup.timeout.

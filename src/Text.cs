@@ -44,7 +44,7 @@ namespace FENVAVEL.DragAndDrop.DTO
             var type = (string)jObject.Property("_type");
             switch (type)
             {
-                case "Text":
+                case "text":
                     return new Text();
                 default:
                     return null;

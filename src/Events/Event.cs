@@ -230,12 +230,13 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
                     return new CloseWindowEvent();
                 case "printTicketEvent":
                     return new PrintTicketEvent();
+                case "getWaitingClientNumbersResponseEvent":
+                    return new GetWaitingClientNumbersResponseEvent();
                 // The plain base Event is also accepted.
                 case "event":
                     return new Event();
                 default:
-                    // Unknown or missing types fail here. Only the keys listed above can be read
-                    // back.
+                    // Unknown or missing types fail here.
                     throw new System.ApplicationException(string.Format("The given element type {0} is not supported!", type));
             }
         }
@@ -246,6 +247,10 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
         /// </summary>
         public override object ReadJson(Newtonsoft.Json.JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
+            // A null member stays null.
+            if (reader.TokenType == JsonToken.Null)
+                return null;
+
             // Load JObject from stream
             Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.Linq.JObject.Load(reader);
 

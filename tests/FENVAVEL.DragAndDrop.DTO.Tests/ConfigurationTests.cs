@@ -20,6 +20,7 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
             configuration.languages.Add(new NameIdPair { identifier = 1, name = "English" });
             configuration.labels.Add(new KeyValuePair<string, string>("print", "Print"));
             configuration.subtitles.Add(1, new Dictionary<int, string> { { 2, "Welcome" } });
+            configuration.availableQuestions.Add(new NameIdPair { identifier = 5, name = "Satisfied?" });
 
             var read = SerializeHelper.DeserializeObject<Configuration>(SerializeHelper.SerializeObject(configuration));
 
@@ -32,6 +33,8 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
             Assert.Equal("English", Assert.Single(read.languages).name);
             Assert.Equal(new KeyValuePair<string, string>("print", "Print"), Assert.Single(read.labels));
             Assert.Equal("Welcome", read.subtitles[1][2]);
+            Assert.Equal(5, Assert.Single(read.availableQuestions).identifier);
+            Assert.Empty(read.availableAnswers);
         }
     }
 }

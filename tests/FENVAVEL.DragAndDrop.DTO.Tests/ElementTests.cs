@@ -18,18 +18,48 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
                 stateName = "normal",
                 stateValue = new ButtonElementState { onClick = Event.Factory<GoToPrintingPageEvent>() }
             });
+            button.states.Add(new ElementState<ButtonElementState>
+            {
+                stateName = "wait",
+                stateValue = new ButtonElementState { onClick = null }
+            });
 
             var copy = button.CloneButtonElement();
 
             Assert.Equal("Print", copy.label.title.texts["1"]);
-            var state = Assert.Single(copy.states);
+            var state = copy.states[0];
             Assert.Equal("normal", state.stateName);
             Assert.IsType<GoToPrintingPageEvent>(state.stateValue.onClick);
+            Assert.Null(copy.states[1].stateValue.onClick);
 
             copy.label.title.texts["1"] = "Changed";
             state.stateName = "busy";
             Assert.Equal("Print", button.label.title.texts["1"]);
             Assert.Equal("normal", button.states[0].stateName);
+        }
+
+        [Fact]
+        public void PopupAndClerkSelectElementsReadBackTheirOwnJson()
+        {
+            var popup = new PopupElement { Timeout = 7 };
+            popup.title.texts.Add("1", "Please wait");
+            var clerkSelect = new ClerkSelectElement { columnCount = 2, clerks = new List<ButtonElement> { new ButtonElement { name = "Anna" } } };
+
+            var readPopup = PopupElement.DeserializePopupElement(popup.SerializePopupElement());
+            var readClerkSelect = ClerkSelectElement.DeserializeClerkSelectElement(clerkSelect.SerializeClerkSelectElement());
+
+            Assert.Equal(7, readPopup.Timeout);
+            Assert.Equal("Please wait", readPopup.title.texts["1"]);
+            Assert.Equal(2, readClerkSelect.columnCount);
+            Assert.Equal("Anna", Assert.Single(readClerkSelect.clerks).name);
+        }
+
+        [Fact]
+        public void TextConverterCreatesATextFromATextsJson()
+        {
+            var json = Newtonsoft.Json.Linq.JObject.Parse(SerializeHelper.SerializeObject(new Text()));
+
+            Assert.IsType<Text>(new TextConverter().Create(typeof(Text), json));
         }
 
         [Fact]

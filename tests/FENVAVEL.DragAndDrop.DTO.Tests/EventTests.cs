@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using FENVAVEL.DragAndDrop.DTO;
 using FENVAVEL.DragAndDrop.DTO.Events;
 using Xunit;
@@ -14,10 +12,10 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
         public void EveryEventMadeByFactoryReadsBackAsItsOwnClass()
         {
             var eventTypes = typeof(Event).Assembly.GetTypes()
-                .Where(t => typeof(Event).IsAssignableFrom(t) && t != typeof(GetWaitingClientNumbersResponseEvent));
+                .Where(t => typeof(Event).IsAssignableFrom(t));
+            var factory = typeof(Event).GetMethods().Single(m => m.Name == "Factory" && m.GetParameters().Length == 0);
             foreach (var type in eventTypes)
             {
-                var factory = typeof(Event).GetMethods().Single(m => m.Name == "Factory" && m.GetParameters().Length == 0);
                 var created = (Event)factory.MakeGenericMethod(type).Invoke(null, null);
                 var typeString = typeof(Event).GetMethod("GetTypeString").MakeGenericMethod(type).Invoke(null, null);
 
@@ -39,16 +37,20 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
         }
 
         [Fact]
-        public void WaitingClientNumbersRequestKeepsItsServiceIds()
+        public void WaitingClientNumbersRequestAndResponseKeepTheirLists()
         {
             var request = (GetWaitingClientNumbersRequestEvent)Event.Factory<GetWaitingClientNumbersRequestEvent>();
             request.Request.Add(new WaitingClientNumbersForRendererRequest { Identifier = 30001, ServiceIDs = new List<int> { 4, 9 } });
+            var response = (GetWaitingClientNumbersResponseEvent)Event.Factory<GetWaitingClientNumbersResponseEvent>();
+            response.Response.Add(new WaitingClientNumbersForRendererResponse { Identifier = 30001, Count = 6 });
 
-            var read = Assert.IsType<GetWaitingClientNumbersRequestEvent>(SerializeHelper.DeserializeObject<Event>(SerializeHelper.SerializeObject(request)));
+            var readRequest = Assert.IsType<GetWaitingClientNumbersRequestEvent>(SerializeHelper.DeserializeObject<Event>(SerializeHelper.SerializeObject(request)));
+            var readResponse = Assert.IsType<GetWaitingClientNumbersResponseEvent>(SerializeHelper.DeserializeObject<Event>(SerializeHelper.SerializeObject(response)));
 
-            var entry = Assert.Single(read.Request);
+            var entry = Assert.Single(readRequest.Request);
             Assert.Equal(30001, entry.Identifier);
             Assert.Equal(new List<int> { 4, 9 }, entry.ServiceIDs);
+            Assert.Equal(6, Assert.Single(readResponse.Response).Count);
         }
 
         [Fact]

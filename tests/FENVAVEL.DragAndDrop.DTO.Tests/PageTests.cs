@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using FENVAVEL.DragAndDrop.DTO;
 using FENVAVEL.DragAndDrop.DTO.DesignerElements;
 using FENVAVEL.DragAndDrop.DTO.Events;
@@ -60,6 +59,30 @@ namespace FENVAVEL.DragAndDrop.DTO.Tests
             {
                 Assert.Equal(i, read.elements[i].identifier);
             }
+        }
+
+        [Fact]
+        public void SerializePageThenDeserializePageKeepsTheElementsWithTagsOfTheirOwn()
+        {
+            var popup = new PopupElement { Timeout = 9 };
+            var clerkSelect = new ClerkSelectElement { columnCount = 3 };
+            var numPad = new NumPadElement { layout = "phone", buttonPadding = 4 };
+            var dateTimePicker = new DateTimePicker { inputName = "visit" };
+            var background = new BackgroundElement { color = "#123456" };
+            var page = new Page { identifier = 1 };
+            page.elements.AddRange(new AbstractElement[] { popup, clerkSelect, numPad, dateTimePicker, background });
+
+            var read = Page.DeserializePage(page.SerializePage());
+
+            Assert.Equal(9, Assert.IsType<PopupElement>(read.elements[0]).Timeout);
+            Assert.Equal(3, Assert.IsType<ClerkSelectElement>(read.elements[1]).columnCount);
+            var readNumPad = Assert.IsType<NumPadElement>(read.elements[2]);
+            Assert.Equal("phone", readNumPad.layout);
+            Assert.Equal(4, readNumPad.buttonPadding);
+            Assert.Equal("visit", Assert.IsType<DateTimePicker>(read.elements[3]).inputName);
+            var readBackground = Assert.IsType<BackgroundElement>(read.elements[4]);
+            Assert.Equal("#123456", readBackground.color);
+            Assert.Null(readBackground.image);
         }
 
         [Fact]
