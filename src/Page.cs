@@ -108,8 +108,7 @@ namespace FENVAVEL.DragAndDrop.DTO
                 else
                     elements[i].identifier = identifier * 10000 + i;
             }
-            var json = SerializeHelper.SerializeObject(this);
-            return json;
+            return SerializeHelper.SerializeObject(this);
         }
         /// <summary>
         /// Deserialize page

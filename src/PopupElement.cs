@@ -25,13 +25,11 @@ namespace FENVAVEL.DragAndDrop.DTO
         /// </summary>
         public static PopupElement DeserializePopupElement(string jsonPage)
         {
-            var result = SerializeHelper.DeserializeObject<PopupElement>(jsonPage);
-            return result;
+            return SerializeHelper.DeserializeObject<PopupElement>(jsonPage);
         }
         public string SerializePopupElement()
         {
-            var json = SerializeHelper.SerializeObject(this);
-            return json;
+            return SerializeHelper.SerializeObject(this);
         }
 
     }

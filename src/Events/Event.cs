@@ -120,7 +120,7 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
         public static Event Factory<T>()
             where T : Event, new()
         {
-            var result = new T()
+            return new T()
             {
                 popup = new Popup(),
                 session = new Dictionary<string, string>(),
@@ -129,8 +129,6 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
                 name = typeof(T).Name,
                 _type = char.ToLowerInvariant(typeof(T).Name[0]) + typeof(T).Name.Substring(1),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -140,7 +138,7 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
         public static Event Factory<T>(Dictionary<string, string> session)
             where T : Event, new()
         {
-            var result = new T()
+            return new T()
             {
                 popup = new Popup(),
                 session = session,
@@ -149,8 +147,6 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
                 name = typeof(T).Name,
                 _type = char.ToLowerInvariant(typeof(T).Name[0]) + typeof(T).Name.Substring(1),
             };
-
-            return result;
         }
 
         /// <summary>
@@ -159,9 +155,7 @@ namespace FENVAVEL.DragAndDrop.DTO.Events
         public static string GetTypeString<T>()
            where T : Event
         {
-            var result = char.ToLowerInvariant(typeof(T).Name[0]) + typeof(T).Name.Substring(1);
-
-            return result;
+            return char.ToLowerInvariant(typeof(T).Name[0]) + typeof(T).Name.Substring(1);
         }
     }
 
