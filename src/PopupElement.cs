@@ -23,9 +23,9 @@ namespace FENVAVEL.DragAndDrop.DTO
         /// <summary>
         /// Uses the shared converters, so nested events are read as their concrete types.
         /// </summary>
-        public static PopupElement DeserializePopupElement(string jsonPage)
+        public static PopupElement DeserializePopupElement(string json)
         {
-            return SerializeHelper.DeserializeObject<PopupElement>(jsonPage);
+            return SerializeHelper.DeserializeObject<PopupElement>(json);
         }
         public string SerializePopupElement()
         {
